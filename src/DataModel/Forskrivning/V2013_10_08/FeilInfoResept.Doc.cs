@@ -1,0 +1,2 @@
+namespace Alvitia.DoseConverter.DataModel.Forskrivning.V2013_10_08 {
+}
