@@ -19,7 +19,6 @@ namespace Alvitia.DoseConverter.DataModel.M30.V2013_10_08 {
             get { return XName.Get("Interaksjon", "http://www.kith.no/xmlstds/eresept/m30/2013-10-08"); }
         }
 
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ContentModelEntity IXMetaData.GetContentModel() {
             return contentModel;
         }
@@ -236,7 +235,6 @@ namespace Alvitia.DoseConverter.DataModel.M30.V2013_10_08 {
             get { return XName.Get("InteraksjonIkkeVurdert", "http://www.kith.no/xmlstds/eresept/m30/2013-10-08"); }
         }
 
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ContentModelEntity IXMetaData.GetContentModel() {
             return contentModel;
         }
@@ -344,7 +342,6 @@ namespace Alvitia.DoseConverter.DataModel.M30.V2013_10_08 {
             get { return XName.Get("Substansgruppe", "http://www.kith.no/xmlstds/eresept/m30/2013-10-08"); }
         }
 
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ContentModelEntity IXMetaData.GetContentModel() {
             return contentModel;
         }

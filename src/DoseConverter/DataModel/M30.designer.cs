@@ -214,10 +214,10 @@ namespace Alvitia.DoseConverter.DataModel.M30.V2013_10_08 {
             }
         }
         
-        public DoseConverter.DataModel.Forskrivning.V2013_10_08.Dosering Dosering {
+        public global::Alvitia.DoseConverter.DataModel.Forskrivning.V2013_10_08.Dosering Dosering {
             get {
                 System.Xml.Linq.XElement xe = this.GetElement(System.Xml.Linq.XName.Get("Dosering", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-10-08"));
-                return ((DoseConverter.DataModel.Forskrivning.V2013_10_08.Dosering)(xe));
+                return ((global::Alvitia.DoseConverter.DataModel.Forskrivning.V2013_10_08.Dosering)(xe));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("Dosering", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-10-08"), value);
@@ -285,7 +285,7 @@ namespace Alvitia.DoseConverter.DataModel.M30.V2013_10_08 {
             localElementDictionary.Add(System.Xml.Linq.XName.Get("Mengde", "http://www.kith.no/xmlstds/eresept/m30/2013-10-08"), typeof(decimal));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("Periode", "http://www.kith.no/xmlstds/eresept/m30/2013-10-08"), typeof(System.TimeSpan));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("Iterasjoner", "http://www.kith.no/xmlstds/eresept/m30/2013-10-08"), typeof(int));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("Dosering", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-10-08"), typeof(DoseConverter.DataModel.Forskrivning.V2013_10_08.Dosering));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("Dosering", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-10-08"), typeof(global::Alvitia.DoseConverter.DataModel.Forskrivning.V2013_10_08.Dosering));
         }
         
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {

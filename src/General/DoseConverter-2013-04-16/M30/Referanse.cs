@@ -102,7 +102,6 @@ namespace Alvitia.DoseConverter.DataModel.M30.V2013_04_16
 
     #endregion
         
-		[DebuggerBrowsable ( DebuggerBrowsableState.Never )]
         Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel()
         {
             return contentModel;

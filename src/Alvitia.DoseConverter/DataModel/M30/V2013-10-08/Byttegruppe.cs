@@ -2,6 +2,7 @@ using System;
 namespace Alvitia.DoseConverter.DataModel.M30.V2013_10_08 {
     using Xml.Schema.Linq;
     using System.Xml.Linq;
+    using System.Xml.Schema;
 
     using System.Collections.Generic;
     using System.Diagnostics;
