@@ -150,7 +150,7 @@ namespace Alvitia.DoseConverter.DataModel.Forskrivning.V2010_04_01 {
             elementDictionary.Add(XName.Get("Leverandor", "http://www.kith.no/xmlstds/eresept/forskrivning/2010-04-01"), typeof(Leverandor));
             elementDictionary.Add(XName.Get("StyrkeFormStoff", "http://www.kith.no/xmlstds/eresept/forskrivning/2010-04-01"), typeof(StyrkeFormStoff));
             elementDictionary.Add(XName.Get("Lenke", "http://www.kith.no/xmlstds/eresept/forskrivning/2010-04-01"), typeof(Lenke));
-            elementDictionary.Add(XName.Get("Doseringer", "http://www.alvitia.no/DoseConverter/2013-04-12"), typeof(Doseringer));
+            elementDictionary.Add(XName.Get("Doseringer", "http://www.alvitia.example/DoseConverter/2013-04-12"), typeof(Doseringer));
             elementDictionary.Add(XName.Get("Forskrivning", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-10-08"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_10_08.Forskrivning));
             elementDictionary.Add(XName.Get("AdministreringForskrivning", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-10-08"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_10_08.AdministreringForskrivning));
             elementDictionary.Add(XName.Get("Refusjon", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-10-08"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_10_08.Refusjon));
