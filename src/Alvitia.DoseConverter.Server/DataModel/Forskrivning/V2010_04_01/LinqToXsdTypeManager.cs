@@ -113,6 +113,28 @@ namespace Alvitia.DoseConverter.DataModel.Forskrivning.V2010_04_01 {
             typeDictionary.Add(XName.Get("Referanseelement", "http://www.kith.no/xmlstds/eresept/m30/2013-10-08"), typeof(M30.V2013_10_08.Referanseelement));
             typeDictionary.Add(XName.Get("Referanse", "http://www.kith.no/xmlstds/eresept/m30/2013-10-08"), typeof(M30.V2013_10_08.Referanse));
             typeDictionary.Add(XName.Get("Substans", "http://www.kith.no/xmlstds/eresept/m30/2013-10-08"), typeof(M30.V2013_10_08.Substans));
+            typeDictionary.Add(XName.Get("typeDose", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.typeDose));
+            typeDictionary.Add(XName.Get("typeLegemiddel", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.typeLegemiddel));
+            typeDictionary.Add(XName.Get("typeBestanddel", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.typeBestanddel));
+            typeDictionary.Add(XName.Get("typeVare", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.typeVare));
+            typeDictionary.Add(XName.Get("typeEnkeltoppforingFest", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.typeEnkeltoppforingFest));
+            typeDictionary.Add(XName.Get("OppfLegemiddelMerkevare", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.OppfLegemiddelMerkevare));
+            typeDictionary.Add(XName.Get("OppfHandelsvare", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.OppfHandelsvare));
+            typeDictionary.Add(XName.Get("OppfVirkestoff", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.OppfVirkestoff));
+            typeDictionary.Add(XName.Get("OppfLegemiddelVirkestoff", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.OppfLegemiddelVirkestoff));
+            typeDictionary.Add(XName.Get("OppfLegemiddelpakning", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.OppfLegemiddelpakning));
+            typeDictionary.Add(XName.Get("OppfVarselSlv", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.OppfVarselSlv));
+            typeDictionary.Add(XName.Get("OppfRefusjon", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.OppfRefusjon));
+            typeDictionary.Add(XName.Get("OppfVilkar", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.OppfVilkar));
+            typeDictionary.Add(XName.Get("OppfKodeverk", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.OppfKodeverk));
+            typeDictionary.Add(XName.Get("OppfByttegruppe", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.OppfByttegruppe));
+            typeDictionary.Add(XName.Get("OppfLegemiddeldose", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.OppfLegemiddeldose));
+            typeDictionary.Add(XName.Get("OppfDiagnose", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.OppfDiagnose));
+            typeDictionary.Add(XName.Get("OppfInteraksjon", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.OppfInteraksjon));
+            typeDictionary.Add(XName.Get("OppfStrDosering", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.OppfStrDosering));
+            typeDictionary.Add(XName.Get("Referanseelement", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Referanseelement));
+            typeDictionary.Add(XName.Get("Referanse", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Referanse));
+            typeDictionary.Add(XName.Get("Substans", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Substans));
         }
         
         private static void BuildElementDictionary() {
@@ -230,12 +252,87 @@ namespace Alvitia.DoseConverter.DataModel.Forskrivning.V2010_04_01 {
             elementDictionary.Add(XName.Get("REF", "http://www.kith.no/xmlstds"), typeof(Stds.REF));
             elementDictionary.Add(XName.Get("Brystprotese", "http://www.kith.no/xmlstds/eresept/forskrivning/2010-04-01"), typeof(Brystprotese));
             elementDictionary.Add(XName.Get("Brystprotese", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-10-08"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_10_08.Brystprotese));
+            elementDictionary.Add(XName.Get("Forskrivning", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Forskrivning));
+            elementDictionary.Add(XName.Get("AdministreringForskrivning", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.AdministreringForskrivning));
+            elementDictionary.Add(XName.Get("Refusjon", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Refusjon));
+            elementDictionary.Add(XName.Get("Dosering", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Dosering));
+            elementDictionary.Add(XName.Get("Doseringsregel", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Doseringsregel));
+            elementDictionary.Add(XName.Get("Infusjonshastighet", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Infusjonshastighet));
+            elementDictionary.Add(XName.Get("DoseFastTidspunkt", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.DoseFastTidspunkt));
+            elementDictionary.Add(XName.Get("DoseEtterBehov", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.DoseEtterBehov));
+            elementDictionary.Add(XName.Get("FastDose", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.FastDose));
+            elementDictionary.Add(XName.Get("LegemiddelMerkevare", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.LegemiddelMerkevare));
+            elementDictionary.Add(XName.Get("Preparatomtaleavsnitt", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Preparatomtaleavsnitt));
+            elementDictionary.Add(XName.Get("Legemiddelpakning", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Legemiddelpakning));
+            elementDictionary.Add(XName.Get("PrisVare", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.PrisVare));
+            elementDictionary.Add(XName.Get("ProduktInfo", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.ProduktInfo));
+            elementDictionary.Add(XName.Get("Hjelpestoff", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Hjelpestoff));
+            elementDictionary.Add(XName.Get("Reseptgyldighet", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Reseptgyldighet));
+            elementDictionary.Add(XName.Get("Markedsforingsinfo", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Markedsforingsinfo));
+            elementDictionary.Add(XName.Get("PakningByttegruppe", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.PakningByttegruppe));
+            elementDictionary.Add(XName.Get("Pakningsinfo", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Pakningsinfo));
+            elementDictionary.Add(XName.Get("Pakningskomponent", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Pakningskomponent));
+            elementDictionary.Add(XName.Get("PakningsinfoResept", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.PakningsinfoResept));
+            elementDictionary.Add(XName.Get("Legemiddeldose", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Legemiddeldose));
+            elementDictionary.Add(XName.Get("AdministreringLegemiddel", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.AdministreringLegemiddel));
+            elementDictionary.Add(XName.Get("LegemiddelVirkestoff", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.LegemiddelVirkestoff));
+            elementDictionary.Add(XName.Get("Virkestoff", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Virkestoff));
+            elementDictionary.Add(XName.Get("VirkestoffMedStyrke", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.VirkestoffMedStyrke));
+            elementDictionary.Add(XName.Get("SortertVirkestoffMedStyrke", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.SortertVirkestoffMedStyrke));
+            elementDictionary.Add(XName.Get("MedForbMatr", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.MedForbMatr));
+            elementDictionary.Add(XName.Get("BestanddelMatr", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.BestanddelMatr));
+            elementDictionary.Add(XName.Get("Naringsmiddel", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Naringsmiddel));
+            elementDictionary.Add(XName.Get("ProduktInfoVare", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.ProduktInfoVare));
+            elementDictionary.Add(XName.Get("Leverandor", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Leverandor));
+            elementDictionary.Add(XName.Get("StyrkeFormStoff", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.StyrkeFormStoff));
+            elementDictionary.Add(XName.Get("Lenke", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Lenke));
+            elementDictionary.Add(XName.Get("Legemiddelblanding", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Legemiddelblanding));
+            elementDictionary.Add(XName.Get("Brystprotese", "http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16"), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Brystprotese));
+            elementDictionary.Add(XName.Get("FEST", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.FEST));
+            elementDictionary.Add(XName.Get("KatLegemiddelMerkevare", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.KatLegemiddelMerkevare));
+            elementDictionary.Add(XName.Get("KatHandelsvare", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.KatHandelsvare));
+            elementDictionary.Add(XName.Get("KatVirkestoff", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.KatVirkestoff));
+            elementDictionary.Add(XName.Get("KatLegemiddelVirkestoff", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.KatLegemiddelVirkestoff));
+            elementDictionary.Add(XName.Get("KatLegemiddelpakning", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.KatLegemiddelpakning));
+            elementDictionary.Add(XName.Get("KatVarselSlv", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.KatVarselSlv));
+            elementDictionary.Add(XName.Get("KatRefusjon", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.KatRefusjon));
+            elementDictionary.Add(XName.Get("KatVilkar", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.KatVilkar));
+            elementDictionary.Add(XName.Get("KatKodeverk", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.KatKodeverk));
+            elementDictionary.Add(XName.Get("KatByttegruppe", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.KatByttegruppe));
+            elementDictionary.Add(XName.Get("KatLegemiddeldose", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.KatLegemiddeldose));
+            elementDictionary.Add(XName.Get("KatDiagnose", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.KatDiagnose));
+            elementDictionary.Add(XName.Get("KatInteraksjon", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.KatInteraksjon));
+            elementDictionary.Add(XName.Get("KatStrDosering", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.KatStrDosering));
+            elementDictionary.Add(XName.Get("Diagnose", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Diagnose));
+            elementDictionary.Add(XName.Get("Behandling", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Behandling));
+            elementDictionary.Add(XName.Get("Legemiddelforslag", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Legemiddelforslag));
+            elementDictionary.Add(XName.Get("Doseringsforslag", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Doseringsforslag));
+            elementDictionary.Add(XName.Get("Doseringsregel", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Doseringsregel));
+            elementDictionary.Add(XName.Get("GodkjentNormaldose", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.GodkjentNormaldose));
+            elementDictionary.Add(XName.Get("GodkjentMaksimaldose", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.GodkjentMaksimaldose));
+            elementDictionary.Add(XName.Get("Refusjonshjemmel", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Refusjonshjemmel));
+            elementDictionary.Add(XName.Get("Refusjonsgruppe", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Refusjonsgruppe));
+            elementDictionary.Add(XName.Get("Refusjonskode", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Refusjonskode));
+            elementDictionary.Add(XName.Get("Refusjonsvilkar", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Refusjonsvilkar));
+            elementDictionary.Add(XName.Get("Vilkar", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Vilkar));
+            elementDictionary.Add(XName.Get("StrukturertVilkar", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.StrukturertVilkar));
+            elementDictionary.Add(XName.Get("Info", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Info));
+            elementDictionary.Add(XName.Get("Element", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Element));
+            elementDictionary.Add(XName.Get("Term", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Term));
+            elementDictionary.Add(XName.Get("VarselSlv", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.VarselSlv));
+            elementDictionary.Add(XName.Get("Byttegruppe", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Byttegruppe));
+            elementDictionary.Add(XName.Get("Interaksjon", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Interaksjon));
+            elementDictionary.Add(XName.Get("InteraksjonIkkeVurdert", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.InteraksjonIkkeVurdert));
+            elementDictionary.Add(XName.Get("Substansgruppe", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Substansgruppe));
+            elementDictionary.Add(XName.Get("Kortdose", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Kortdose));
+            elementDictionary.Add(XName.Get("Legemiddelforbruk", "http://www.kith.no/xmlstds/eresept/m30/2013-04-16"), typeof(M30.V2013_04_16.Legemiddelforbruk));
         }
         
         private static void BuildWrapperDictionary() {
             wrapperDictionary.Add(typeof(Stds.REF), typeof(Stds.URL));
             wrapperDictionary.Add(typeof(Brystprotese), typeof(typeVare));
             wrapperDictionary.Add(typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_10_08.Brystprotese), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_10_08.typeVare));
+            wrapperDictionary.Add(typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.Brystprotese), typeof(Alvitia.DoseConverter.DataModel.Forskrivning.V2013_04_16.typeVare));
         }
         
         protected internal static void AddSchemas(XmlSchemaSet schemas) {
