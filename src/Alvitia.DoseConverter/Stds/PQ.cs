@@ -19,7 +19,7 @@ namespace Alvitia.DoseConverter.DataModel.Stds
         
         public override int GetHashCode()
         {
-            return this.ToString().GetHashCode();
+            return (V + " " + U).GetHashCode();
         }
 
         /// <summary>
