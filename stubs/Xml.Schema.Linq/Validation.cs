@@ -3,6 +3,7 @@
 namespace Xml.Schema.Linq
 {
     using System;
+    using System.Linq;
     using System.Text.RegularExpressions;
     using System.Xml.Schema;
 
@@ -96,12 +97,9 @@ namespace Xml.Schema.Linq
                     text = Regex.Replace(text.Trim(), "\\s+", " ");
                 }
 
-                foreach (var pattern in this.facets.Patterns)
+                if (!this.facets.Patterns.Any(pattern => Regex.IsMatch(text, "^(?:" + pattern + ")$")))
                 {
-                    if (!Regex.IsMatch(text, "^(?:" + pattern + ")$"))
-                    {
-                        return "'" + text + "' does not match the pattern " + pattern;
-                    }
+                    return "'" + text + "' does not match the pattern " + string.Join(" | ", this.facets.Patterns);
                 }
             }
 
