@@ -18,19 +18,7 @@ namespace Xml.Schema.Linq
         /// </summary>
         public static T ToXTypedElement<T>(this XElement xe, ILinqToXsdTypeManager typeManager) where T : XTypedElement, new()
         {
-            if (xe == null)
-            {
-                return null;
-            }
-
-            T typed = xe.Annotation<T>();
-            if (typed == null || typed.GetType() != typeof(T))
-            {
-                typed = new T();
-                typed.Untyped = xe;
-            }
-
-            return typed;
+            return xe == null ? null : (T)ViewOf(xe, typeof(T));
         }
 
         /// <summary>
@@ -61,6 +49,14 @@ namespace Xml.Schema.Linq
                 }
             }
 
+            return ViewOf(xe, type);
+        }
+
+        /// <summary>
+        /// The view of exactly this type that the element already has, else a new one.
+        /// </summary>
+        private static XTypedElement ViewOf(XElement xe, Type type)
+        {
             XTypedElement typed = (XTypedElement)xe.Annotations(type).FirstOrDefault(a => a.GetType() == type);
             if (typed == null)
             {
@@ -86,11 +82,6 @@ namespace Xml.Schema.Linq
         public static T Load<T>(TextReader xmlFile) where T : XTypedElement, new()
         {
             return ToXTypedElement<T>(XElement.Load(xmlFile), null);
-        }
-
-        public static T Load<T>(XmlReader xmlReader) where T : XTypedElement, new()
-        {
-            return ToXTypedElement<T>(XElement.Load(xmlReader), null);
         }
 
         public static T Parse<T>(string xml) where T : XTypedElement, new()
@@ -139,9 +130,7 @@ namespace Xml.Schema.Linq
         /// </summary>
         public static T CloneXTypedElement<T>(T source) where T : XTypedElement
         {
-            T clone = (T)Activator.CreateInstance(source.GetType());
-            clone.Untyped = new XElement(source.Untyped);
-            return clone;
+            return (T)ViewOf(new XElement(source.Untyped), source.GetType());
         }
 
         public static T GetCloneIfRooted<T>(T typed) where T : XTypedElement
@@ -182,11 +171,6 @@ namespace Xml.Schema.Linq
         public static T ParseValue<T>(this XAttribute attribute, XmlSchemaDatatype datatype)
         {
             return attribute == null ? default(T) : ParseValue<T>(attribute.Value, attribute.Parent, datatype);
-        }
-
-        public static T ParseValue<T>(string value, XmlSchemaDatatype datatype)
-        {
-            return value == null ? default(T) : ParseValue<T>(value, null, datatype);
         }
 
         private static T ParseValue<T>(string text, XElement scope, XmlSchemaDatatype datatype)
