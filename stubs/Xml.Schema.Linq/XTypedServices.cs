@@ -74,34 +74,48 @@ namespace Xml.Schema.Linq
             return (ns ?? XNamespace.None) + prefixed.Substring(colon + 1);
         }
 
+        /// <summary>
+        /// The loaded root, when it is the element of type T; else the exception that the document is not one.
+        /// </summary>
+        private static XElement RootOf<T>(XElement root) where T : XTypedElement, new()
+        {
+            XName expected = ((IXMetaData)new T()).SchemaName;
+            if (root.Name != expected)
+            {
+                throw new LinqToXsdException("Element is not an instance of type " + expected + ": " + root.Name);
+            }
+
+            return root;
+        }
+
         public static T Load<T>(string xmlFile) where T : XTypedElement, new()
         {
-            return ToXTypedElement<T>(XElement.Load(xmlFile), null);
+            return ToXTypedElement<T>(RootOf<T>(XElement.Load(xmlFile)), null);
         }
 
         public static T Load<T>(TextReader xmlFile) where T : XTypedElement, new()
         {
-            return ToXTypedElement<T>(XElement.Load(xmlFile), null);
+            return ToXTypedElement<T>(RootOf<T>(XElement.Load(xmlFile)), null);
         }
 
         public static T Parse<T>(string xml) where T : XTypedElement, new()
         {
-            return ToXTypedElement<T>(XElement.Parse(xml), null);
+            return ToXTypedElement<T>(RootOf<T>(XElement.Parse(xml)), null);
         }
 
         public static W Load<W, C>(string xmlFile, ILinqToXsdTypeManager typeManager) where W : XTypedElement, new() where C : XTypedElement, new()
         {
-            return ToXTypedElement<W, C>(XElement.Load(xmlFile), typeManager);
+            return ToXTypedElement<W, C>(RootOf<W>(XElement.Load(xmlFile)), typeManager);
         }
 
         public static W Load<W, C>(TextReader xmlFile, ILinqToXsdTypeManager typeManager) where W : XTypedElement, new() where C : XTypedElement, new()
         {
-            return ToXTypedElement<W, C>(XElement.Load(xmlFile), typeManager);
+            return ToXTypedElement<W, C>(RootOf<W>(XElement.Load(xmlFile)), typeManager);
         }
 
         public static W Parse<W, C>(string xml, ILinqToXsdTypeManager typeManager) where W : XTypedElement, new() where C : XTypedElement, new()
         {
-            return ToXTypedElement<W, C>(XElement.Parse(xml), typeManager);
+            return ToXTypedElement<W, C>(RootOf<W>(XElement.Parse(xml)), typeManager);
         }
 
         public static void Save(string xmlFile, XNode node)

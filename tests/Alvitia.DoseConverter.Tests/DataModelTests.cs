@@ -361,6 +361,14 @@ namespace Alvitia.DoseConverter.Tests
         }
 
         [Fact]
+        public void TypedParseRefusesAnotherRoot()
+        {
+            Assert.NotNull(M1304.FEST.Parse("<FEST xmlns='http://www.kith.no/xmlstds/eresept/m30/2013-04-16'/>"));
+            Assert.Throws<LinqToXsdException>(() => M1304.FEST.Parse("<KatDiagnose xmlns='http://www.kith.no/xmlstds/eresept/m30/2013-04-16'/>"));
+            Assert.Throws<LinqToXsdException>(() => M1304.FEST.Parse("<FEST xmlns='http://www.kith.no/xmlstds/eresept/m30/2013-10-08'/>"));
+        }
+
+        [Fact]
         public void RootIsFoundThroughTheTypeManager()
         {
             Assert.NotNull(F1304.XRootNamespace.Parse("<Dosering xmlns='http://www.kith.no/xmlstds/eresept/forskrivning/2013-04-16'/>").Dosering);
