@@ -107,6 +107,7 @@ namespace Alvitia.DoseConverter.Tests
             Assert.True(converter.MatchStructuredDosing(new List<Dosering> { MorningDosering("2014-01-01") }, new List<Dosering> { MorningDosering("2016-01-01") }));
             Assert.True(new DoseConverter().MatchStructuredDosing(morning, morningLater));
             Assert.False(new DoseConverter().MatchStructuredDosing(morning, evening));
+            Assert.False(new DoseConverter().MatchStructuredDosing(morning, "<Doseringer>"));
         }
 
         [Fact]

@@ -156,11 +156,18 @@ namespace Alvitia.DoseConverter
 
         public bool MatchStructuredDosing(string doserings1, string doserings2)
         {
-            XDocument document1 = ParseXml(doserings1);
-            XDocument document2 = ParseXml(doserings2);
+            try
+            {
+                XDocument document1 = ParseXml(doserings1);
+                XDocument document2 = ParseXml(doserings2);
 
-            return IsValid(document1) && IsValid(document2) && MatchStructuredDosing(((Doseringer)document1.Root).Dosering,
-                         ((Doseringer)document2.Root).Dosering);
+                return IsValid(document1) && IsValid(document2) && MatchStructuredDosing(((Doseringer)document1.Root).Dosering,
+                             ((Doseringer)document2.Root).Dosering);
+            }
+            catch (XmlException)
+            {
+                return false;
+            }
         }
 
         #endregion
