@@ -109,7 +109,7 @@ namespace Alvitia.DoseConverter.Tests
         }
 
         [Fact]
-        public void Job09_Forskrivning20100401_ThroughXRoot()
+        public void Forskrivning20100401_ThroughXRoot()
         {
             var root = F10.XRoot.Parse(Forskrivning2010);
             F10.Forskrivning forskrivning = root.Forskrivning;
@@ -132,7 +132,7 @@ namespace Alvitia.DoseConverter.Tests
         }
 
         [Fact]
-        public void Job10_Forskrivning20131008_ThroughXRootNamespace()
+        public void Forskrivning20131008_ThroughXRootNamespace()
         {
             var root = F1310.XRootNamespace.Parse(Pakning2013);
             F1310.Legemiddelpakning pakning = root.Legemiddelpakning;
@@ -153,7 +153,7 @@ namespace Alvitia.DoseConverter.Tests
         }
 
         [Fact]
-        public void Job11_Forskrivning20130416_BrystproteseWrapper()
+        public void Forskrivning20130416_BrystproteseWrapper()
         {
             var root = F1304.XRootNamespace.Parse(Brystprotese2013);
             F1304.Brystprotese protese = root.Brystprotese;
@@ -178,7 +178,7 @@ namespace Alvitia.DoseConverter.Tests
         }
 
         [Fact]
-        public void Job12_M30Fest20131008_ThroughXRootNamespace()
+        public void M30Fest20131008_ThroughXRootNamespace()
         {
             var root = M1310.XRootNamespace.Parse(FestRefusjon);
             M1310.FEST fest = root.FEST;
@@ -201,7 +201,7 @@ namespace Alvitia.DoseConverter.Tests
         }
 
         [Fact]
-        public void Job13_M30Fest20130416_ThroughFest()
+        public void M30Fest20130416_ThroughFest()
         {
             M1304.FEST fest = M1304.FEST.Parse(FestStrDosering);
             Assert.Equal(new DateTime(2013, 6, 15), fest.GyldigFradatoHelfo);
@@ -221,7 +221,7 @@ namespace Alvitia.DoseConverter.Tests
         }
 
         [Fact]
-        public void Job14_StdsTypes()
+        public void StdsTypes()
         {
             var root = S.XRootNamespace.Parse("<REF xmlns='http://www.kith.no/xmlstds' V='http://www.example.no/a'/>");
             Assert.Equal(new Uri("http://www.example.no/a"), root.REF.V);
