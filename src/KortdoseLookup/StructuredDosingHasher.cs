@@ -5,7 +5,6 @@ using Alvitia.DoseConverter.DataModel;
 using Alvitia.DoseConverter.DataModel.Forskrivning.V2010_04_01;
 using Alvitia.DoseConverter.DataModel.M30.V2013_10_08;
 using Alvitia.DoseConverter.DataModel.Stds;
-using Forskrivning24 = Alvitia.DoseConverter.DataModel.Forskrivning.V2013_10_08;
 
 namespace Alvitia.DoseConverter.KortdoseLookup
 {
@@ -42,8 +41,7 @@ namespace Alvitia.DoseConverter.KortdoseLookup
             h += "x";
 
             // normalize the dosering
-            Forskrivning24.Dosering normalized = legemiddelforbruk.Dosering;
-            var dosering = Utils.ConvertDoseringVersion(normalized);
+            var dosering = Utils.ConvertDoseringVersion(legemiddelforbruk.Dosering);
 
             // order and create hash for all doseFastTidspunkt
             h = dosering.DoseFastTidspunkt.OrderBy(GetDoseFastTidspunktOrdering).Aggregate(h, (current, dft) => current + Hash(dft));
