@@ -297,7 +297,7 @@ namespace Alvitia.DoseConverter
             //SluttTidspunkt kan ikke være mer enn midnatt.
             if (end.HasValue)
             {
-                if (end.Value.TimeOfDay > new TimeSpan(0, 0, 0, 0))
+                if (end.Value.TimeOfDay > TimeSpan.Zero)
                 {
                     return DssnKortdoseResult.InvalidDosering;
                 }
